@@ -1,0 +1,12 @@
+using AllShared;
+
+namespace TelveLix.Shared
+{
+    public class ComponentCodesSearchParameters : SearchParameters
+    {
+        public ComponentCodesSearchParameters() : base()
+        {
+        }
+
+    }
+}

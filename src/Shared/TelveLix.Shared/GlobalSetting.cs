@@ -1,0 +1,10 @@
+using AllShared;
+
+namespace TelveLix.Shared
+{
+    public class GlobalSetting : DataModel
+    {
+        public int CurrentScheduleMonth { get; set; }
+        public int CurrentScheduleYear { get; set; }
+    }
+}

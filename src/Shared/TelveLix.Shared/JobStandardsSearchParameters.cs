@@ -1,0 +1,11 @@
+using AllShared;
+
+namespace TelveLix.Shared
+{
+    public class JobStandardsSearchParameters : SearchParameters
+    {
+        public JobStandardsSearchParameters() : base()
+        {
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using AllShared;
+
+namespace TelveLix.Shared
+{
+    public class PriceTypesSearchParameters : SearchParameters
+    {
+        public PriceTypesSearchParameters() : base()
+        {
+
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace TelveLix.Shared
+{
+    public class SubsidiaryAccountImport
+    {
+        public string? SourceUrl { get; set; }
+    }
+}

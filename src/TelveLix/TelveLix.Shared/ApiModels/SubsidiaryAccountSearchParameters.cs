@@ -1,0 +1,9 @@
+using AllShared;
+
+namespace TelveLix.Shared
+{
+    public class SubsidiaryAccountsSearchParameters : SearchParameters
+    {
+        public string? UserID { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+using AllShared;
+
+namespace TelveLix.Shared
+{
+    public class TireRegistrysSearchParameters : SearchParameters
+    {
+    }
+}
