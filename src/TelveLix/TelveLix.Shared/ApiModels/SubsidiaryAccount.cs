@@ -2,7 +2,7 @@ using System;
 
 namespace TelveLix.Shared
 {
-    public class SubsidiaryAccount_X
+    public class SubsidiaryAccount
     {
         public string? ID { get; set; }
 
